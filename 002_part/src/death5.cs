@@ -1,0 +1,130 @@
+using UnityEngine;
+
+/// <summary>
+/// Hazard trigger for this stage. The player's ball is stopped, sent to the checkpoint, and the
+/// camera jumps to the launch view.
+/// </summary>
+[System.Serializable]
+public class death5 : MonoBehaviour
+{
+    public Transform Ball;
+    /// <summary>
+    /// Static, so all death5 instances share this flag. It is never reset to false here.
+    /// </summary>
+    static public bool hasdie = false;
+    public int hea = 3;
+	
+	/// <summary>
+	/// Checkpoint position of the ball. These statics are shared by every instance of the class.
+	/// </summary>
+	static public float xaxis=11.50988f;
+	static public float yaxis=8.72725f;
+	static public float zaxis=  3.604406f;
+	
+	/// <summary>
+	/// Launch view of the camera. The y value is offset by SmoothFollow1.height when it is applied.
+	/// </summary>
+	static public float xlaunch=5.566358f;
+	static public float ylaunch=11.51232f;
+	static public float zlaunch=3.878791f;
+	
+	/// <summary>
+	/// Restores the literal values into the statics, so any runtime change is lost whenever an
+	/// instance wakes.
+	/// </summary>
+	public virtual void  Awake (){
+		xaxis = 11.50988f;
+		yaxis=8.72725f;
+		zaxis=  3.604406f;
+		
+		xlaunch=5.566358f;
+		ylaunch=11.51232f;
+		zlaunch=3.878791f;
+	}
+	
+	public virtual void  OnTriggerEnter ( Collider b   ){
+		// Only the exact tag "Player" triggers a respawn. Any other collider passes through with
+		// no effect.
+		if (b.gameObject.tag == "Player") {
+			var a = 0;
+			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
+			angularVelocity.x = a;
+			Ball.rigidbody.angularVelocity = angularVelocity;
+			var t = 0;
+			angularVelocity = Ball.rigidbody.angularVelocity;
+			angularVelocity.y = t;
+			Ball.rigidbody.angularVelocity = angularVelocity;
+			var c = 0;
+			angularVelocity = Ball.rigidbody.angularVelocity;
+			angularVelocity.z = c;
+			Ball.rigidbody.angularVelocity = angularVelocity;
+			
+			var z = 0;
+			Vector3 velocity = Ball.rigidbody.velocity;
+			velocity.x = z;
+			Ball.rigidbody.velocity = velocity;
+			var d = 0;
+			velocity = Ball.rigidbody.velocity;
+			velocity.y = d;
+			Ball.rigidbody.velocity = velocity;
+			var e = 0;
+			velocity = Ball.rigidbody.velocity;
+			velocity.z = e;
+			Ball.rigidbody.velocity = velocity;
+			
+			var f=0;
+			// Sets the quaternion's x, y and z components to zero one at a time. The w component
+			// is left as it was.
+			Quaternion rotation = Ball.rotation;
+			rotation.x = f;
+			Ball.rotation = rotation;
+			var g=0;
+			rotation = Ball.rotation;
+			rotation.y = g;
+			Ball.rotation = rotation;
+			var h=0;
+			rotation = Ball.rotation;
+			rotation.z = h;
+			Ball.rotation = rotation;
+			
+			var p = 0;
+			velocity = Ball.rigidbody.velocity;
+			velocity.y = p;
+			Ball.rigidbody.velocity = velocity;
+			
+			var xa0 = xaxis;
+			Vector3 position = Ball.transform.position;
+			position.x = xa0;
+			Ball.transform.position = position;
+			var xa1 = yaxis;
+			position = Ball.transform.position;
+			position.y = xa1;
+			Ball.transform.position = position;
+			var xa2 = zaxis;
+			position = Ball.transform.position;
+			position.z = xa2;
+			Ball.transform.position = position;
+			
+			// Following is paused only while the camera is repositioned, and re-enabled before
+			// this method returns.
+			SmoothFollow1.blnSkipUpdateOfCamera=true;
+			var x = xlaunch;
+			Vector3 cameraPosition = GameObject.FindGameObjectWithTag("MainCamera").transform.position;
+			cameraPosition.x = x;
+			GameObject.FindGameObjectWithTag("MainCamera").transform.position = cameraPosition;
+			// With a height of 2, the camera y becomes 11.51232 + 2 = 13.51232.
+			var y = ylaunch + SmoothFollow1.height;
+			cameraPosition = GameObject.FindGameObjectWithTag("MainCamera").transform.position;
+			cameraPosition.y = y;
+			GameObject.FindGameObjectWithTag("MainCamera").transform.position = cameraPosition;
+			
+			var xa = zlaunch;
+			cameraPosition = GameObject.FindGameObjectWithTag("MainCamera").transform.position;
+			cameraPosition.z = xa;
+			GameObject.FindGameObjectWithTag("MainCamera").transform.position = cameraPosition;
+			SmoothFollow1.blnSkipUpdateOfCamera=false;
+			hasdie = true;
+		}
+	}
+	
+}

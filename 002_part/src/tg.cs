@@ -1,0 +1,37 @@
+using System;
+using System.Collections;
+using UnityEngine;
+
+[Serializable]
+public class tg : MonoBehaviour
+{
+	public string message;
+
+	public bool displayMessage;
+
+	public float displayTime;
+
+	public tg()
+	{
+		message = "Checkpoint";
+		displayTime = 2f;
+	}
+
+	/// <summary>
+	/// Each entry starts its own wait, so the first one to finish clears the flag.
+	/// </summary>
+	public virtual IEnumerator OnTriggerEnter()
+	{
+		displayMessage = true;
+		yield return new WaitForSeconds(displayTime);
+		displayMessage = false;
+	}
+
+	public virtual void OnGUI()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}
