@@ -18,10 +18,10 @@ public class camera : MonoBehaviour {
 		pos.x = camx;
 		transform.position = pos;
 		pos = transform.position;
-		pos.x = camy;
+		pos.y = camy;
 		transform.position = pos;
 		pos = transform.position;
-		pos.x = camz;
+		pos.z = camz;
 		transform.position = pos;
 	}
 

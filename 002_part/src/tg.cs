@@ -29,6 +29,10 @@ public class tg : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
+		if (displayMessage)
+		{
+			GUI.Label(new Rect(Screen.width / 2 - 50, Screen.height / 2 - 10, 100, 20), message);
+		}
 	}
 
 	public virtual void Main()
