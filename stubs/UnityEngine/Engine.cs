@@ -103,7 +103,7 @@ namespace UnityEngine
 						Wake(b);
 		}
 
-		/// One frame: mouse messages, Start, Update, physics, due Invoke calls and coroutines,
+		/// One frame: Start, mouse messages, Update, physics, due Invoke calls and coroutines,
 		/// LateUpdate, OnGUI; then destruction and any level load.
 		public static void Frame()
 		{
@@ -111,13 +111,13 @@ namespace UnityEngine
 			Time.deltaTime = FrameTime * Time.timeScale;
 			elapsed += Time.deltaTime;
 			Drawn.Clear();
-			Mouse();
 			foreach (var b in Live())
 				if (!b.started)
 				{
 					b.started = true;
 					Send(b, "Start");
 				}
+			Mouse();
 			foreach (var b in Live())
 				Send(b, "Update");
 			Physics.Step();
