@@ -20,8 +20,6 @@ namespace UnityEngine
 
 	public static class Engine
 	{
-		/// Seconds in one frame, before Time.timeScale.
-		public static float FrameTime = 1 / 30f;
 		/// Every line printed: logs, sounds, levels loaded, addresses opened, errors.
 		public static readonly List<string> Lines = new List<string>();
 		/// What the last frame's OnGUI calls drew.
@@ -33,6 +31,8 @@ namespace UnityEngine
 		internal static double elapsed;
 		internal static bool building;
 		internal static float layoutY;
+		/// Seconds in one frame, before Time.timeScale.
+		const float FrameTime = 1 / 30f;
 		static readonly List<KeyValuePair<string, Action>> levels = new List<KeyValuePair<string, Action>>();
 		static readonly List<Timer> timers = new List<Timer>();
 		static int frame;

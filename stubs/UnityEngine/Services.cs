@@ -157,7 +157,7 @@ namespace UnityEngine
 
 		public void Play()
 		{
-			Engine.Log("sound: " + name + (mute ? " (muted)" : ""));
+			Engine.Log("sound: " + name);
 		}
 	}
 
