@@ -76,10 +76,13 @@ public class LevelTests : Stage
 		{
 			Zone("Trigger", 0, 0, 0, typeof(Checkpoint_1_10));
 			Put("Touch", 50, 0, 0, typeof(SphereCollider), typeof(Checkpoint_2_14));
+			Zone("Level 11", 100, 0, 0, typeof(Checkpoint_6_11));
 			Player(0, 0, 0);
 			Player(50, 0, 0);
+			Player(100, 0, 0);
 		});
 		Engine.Frame();
+		Near(new Vector3(Checkpoint_6_11.x, Checkpoint_6_11.y, Checkpoint_6_11.z), new Vector3(death11.xaxis, death11.yaxis, death11.zaxis));
 		Near(new Vector3(Checkpoint_1_10.x, Checkpoint_1_10.y, Checkpoint_1_10.z), new Vector3(death10.xaxis, death10.yaxis, death10.zaxis));
 		Near(new Vector3(Checkpoint_1_10.xl, Checkpoint_1_10.yl, Checkpoint_1_10.zl), new Vector3(death10.xlaunch, death10.ylaunch, death10.zlaunch));
 		Near(new Vector3(Checkpoint_2_14.x, Checkpoint_2_14.y, Checkpoint_2_14.z), new Vector3(Death.xaxis, Death.yaxis, Death.zaxis));
@@ -235,6 +238,17 @@ public class LevelTests : Stage
 		Engine.Tap(110, 90);
 		Assert.False(source.mute);
 		Assert.Equal(0, PlayerPrefs.GetInt("muted"));
+	}
+
+	[Fact]
+	public void MuteWithoutAnAudioSourceStartsAndSavesTheChoice()
+	{
+		Put("Main Camera", 0, 0, 0, typeof(sounds));
+		Engine.Tap(110, 90);
+		Assert.Equal(1, PlayerPrefs.GetInt("muted"));
+		Put("Sound", 0, 0, 0, typeof(sounds));
+		Engine.Frame();
+		Assert.DoesNotContain(Engine.Lines, l => l.StartsWith("error:"));
 	}
 
 	[Fact]

@@ -10,13 +10,14 @@ public class Checkpoint_6_11 : MonoBehaviour{
 	public static float zl = 3.000000f;
 	
 	/// <summary>
-	/// This one writes Death, and its launch values equal Checkpoint_1_13's: 25, 1.188837, 3.
+	/// The respawn point goes to death11; the launch values equal Checkpoint_1_13's (25, 1.188837, 3)
+	/// and go to Death.
 	/// </summary>
 	public void OnTriggerEnter(Collider check){
 		if (check.gameObject.tag == "Player") {
-			Death.xaxis = x;
-			Death.yaxis = y;
-			Death.zaxis = z;
+			death11.xaxis = x;
+			death11.yaxis = y;
+			death11.zaxis = z;
 			
 			Death.xlaunch = xl;
 			Death.ylaunch = yl;

@@ -34,9 +34,8 @@ public class SmoothFollow1 : MonoBehaviour
     {
         if(!blnSkipUpdateOfCamera)
         {
-            // While smooth is set, a missing target or body leaves the camera where it is for this
-            // frame.
-            if ((!target || !targetRB) && smooth)
+            // A missing target or body leaves the camera where it is for this frame.
+            if (!target || !targetRB)
                     return;
 
   				    Vector3 dir = targetRB.velocity;

@@ -16,16 +16,16 @@ public class sounds : MonoBehaviour
 		//get saved state
 		mState = PlayerPrefs.GetInt("muted");
 		//set local tracker and play state
-		if (mState == 0 && aSource)
+		if (mState == 0)
 		{
 			aState = "Mute";
-			aSource.mute = false;
+			if (aSource) aSource.mute = false;
 		}
 		else
 		{
 			// Any nonzero saved value counts as muted.
 			aState = "UnMute";
-			aSource.mute = true;
+			if (aSource) aSource.mute = true;
 		}
 	}
 
@@ -54,17 +54,17 @@ public class sounds : MonoBehaviour
 				muted = false;
 
 			//store state
-			if (muted && aSource)												//then set to on	
+			if (muted)															//then set to on	
 			{
 				// Stored 1 means muted and 0 means sound on. A missing key reads as 0, so play
 				// starts unmuted.
 				mState = 1;														//set track state
-				aSource.mute = true;												//mute audio source
+				if (aSource) aSource.mute = true;									//mute audio source
 			}
 			else																//then set to off	
 			{
 				mState = 0;														//set track state
-				aSource.mute = false;
+				if (aSource) aSource.mute = false;
 			}
 			// Saved on each click so the choice persists between sessions.
 			PlayerPrefs.SetInt("muted", mState);								//save the state
