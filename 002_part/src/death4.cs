@@ -47,80 +47,64 @@ public class death4 : MonoBehaviour
 	public virtual void  OnTriggerEnter ( Collider b   ){
 		// The "Player" tag compare is exact. Any other collider does nothing.
 		if (b.gameObject.tag == "Player") {
-			var a = 0;
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
-			angularVelocity.x = a;
+			angularVelocity.x = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;
-			var t = 0;
 			angularVelocity = Ball.rigidbody.angularVelocity;
-			angularVelocity.y = t;
+			angularVelocity.y = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;
-			var c = 0;
 			angularVelocity = Ball.rigidbody.angularVelocity;
-			angularVelocity.z = c;
+			angularVelocity.z = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;
 			
-			var z = 0;
 			Vector3 velocity = Ball.rigidbody.velocity;
-			velocity.x = z;
+			velocity.x = 0;
 			Ball.rigidbody.velocity = velocity;
-			var d = 0;
 			velocity = Ball.rigidbody.velocity;
-			velocity.y = d;
+			velocity.y = 0;
 			Ball.rigidbody.velocity = velocity;
-			var e = 0;
 			velocity = Ball.rigidbody.velocity;
-			velocity.z = e;
+			velocity.z = 0;
 			Ball.rigidbody.velocity = velocity;
 			
-			var f=0;
 			// Zeroes the quaternion's x, y and z components. The w component is kept as it was.
 			Quaternion rotation = Ball.rotation;
-			rotation.x = f;
+			rotation.x = 0;
 			Ball.rotation = rotation;
-			var g=0;
 			rotation = Ball.rotation;
-			rotation.y = g;
+			rotation.y = 0;
 			Ball.rotation = rotation;
-			var h=0;
 			rotation = Ball.rotation;
-			rotation.z = h;
+			rotation.z = 0;
 			Ball.rotation = rotation;
 			
-			var p = 0;
 			velocity = Ball.rigidbody.velocity;
-			velocity.y = p;
+			velocity.y = 0;
 			Ball.rigidbody.velocity = velocity;
 			
-			var xa0 = xaxis;
 			Vector3 position = Ball.transform.position;
-			position.x = xa0;
+			position.x = xaxis;
 			Ball.transform.position = position;
-			var xa1 = yaxis;
 			position = Ball.transform.position;
-			position.y = xa1;
+			position.y = yaxis;
 			Ball.transform.position = position;
-			var xa2 = zaxis;
 			position = Ball.transform.position;
-			position.z = xa2;
+			position.z = zaxis;
 			Ball.transform.position = position;
 			
 			// The flag is true only while this block moves the camera. It is cleared before the
 			// call returns.
 			SmoothFollow1.blnSkipUpdateOfCamera=true;
-			var x = xlaunch;
 			Vector3 cameraPosition = GameObject.FindGameObjectWithTag("MainCamera").transform.position;
-			cameraPosition.x = x;
+			cameraPosition.x = xlaunch;
 			GameObject.FindGameObjectWithTag("MainCamera").transform.position = cameraPosition;
 			// With a height of 2, the camera y becomes 3.376217 + 2 = 5.376217.
-			var y = ylaunch + SmoothFollow1.height;
 			cameraPosition = GameObject.FindGameObjectWithTag("MainCamera").transform.position;
-			cameraPosition.y = y;
+			cameraPosition.y = ylaunch + SmoothFollow1.height;
 			GameObject.FindGameObjectWithTag("MainCamera").transform.position = cameraPosition;
 			
-			var xa = zlaunch;
 			cameraPosition = GameObject.FindGameObjectWithTag("MainCamera").transform.position;
-			cameraPosition.z = xa;
+			cameraPosition.z = zlaunch;
 			GameObject.FindGameObjectWithTag("MainCamera").transform.position = cameraPosition;
 			SmoothFollow1.blnSkipUpdateOfCamera=false;
 			hasdie = true;
