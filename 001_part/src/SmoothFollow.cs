@@ -26,28 +26,26 @@ public class SmoothFollow : MonoBehaviour
 	public virtual void LateUpdate()
 	{
 		// With no target the camera stays where it is.
-		if (!(bool)target)
+		if (!target)
 		{
 			return;
 		}
-		float num = target.eulerAngles.y;
-		float num2 = target.position.y + height;
-		float y = transform.eulerAngles.y;
-		float y2 = transform.position.y;
+		float wantedRotationAngle = target.eulerAngles.y;
+		float wantedHeight = target.position.y + height;
+		float currentRotationAngle = transform.eulerAngles.y;
+		float currentHeight = transform.position.y;
 		// LerpAngle wraps at 360, so 350 to 10 goes through 0. With damping 3 at 60 fps, about 5%
 		// of the gap closes each frame.
-		y = Mathf.LerpAngle(y, num, rotationDamping * Time.deltaTime);
-		y2 = Mathf.Lerp(y2, num2, heightDamping * Time.deltaTime);
-		Quaternion rotation = Quaternion.Euler(0, y, 0);
+		currentRotationAngle = Mathf.LerpAngle(currentRotationAngle, wantedRotationAngle, rotationDamping * Time.deltaTime);
+		currentHeight = Mathf.Lerp(currentHeight, wantedHeight, heightDamping * Time.deltaTime);
+		Quaternion rotation = Quaternion.Euler(0, currentRotationAngle, 0);
 		transform.position = target.position;
 		// Only the damped yaw is used, so the camera sits distance units behind the target,
 		// ignoring pitch and roll.
 		transform.position -= rotation * Vector3.forward * distance;
-		float y3;
 		Vector3 position = transform.position;
-		position.y = y3 = y2;
-		Vector3 vector;
-		transform.position = vector = position;
+		position.y = currentHeight;
+		transform.position = position;
 		// Aims only after the final position is set.
 		transform.LookAt(target);
 	}

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 [AddComponentMenu("Camera-Control/Smooth Look At")]
@@ -20,15 +19,15 @@ public class SmoothLookAt : MonoBehaviour
 
 	public virtual void LateUpdate()
 	{
-		if ((bool)target)
+		if (target)
 		{
 			if (smooth)
 			{
 				// If the camera and target share a position, the direction is zero.
-				Quaternion b = Quaternion.LookRotation(target.position - transform.position);
+				Quaternion targetRotation = Quaternion.LookRotation(target.position - transform.position);
 				// Turns a fraction of damping*deltaTime toward the target each frame. For example,
 				// 6 * 0.016 gives about 10%.
-				transform.rotation = Quaternion.Slerp(transform.rotation, b, Time.deltaTime * damping);
+				transform.rotation = Quaternion.Slerp(transform.rotation, targetRotation, Time.deltaTime * damping);
 			}
 			else
 			{
@@ -40,7 +39,7 @@ public class SmoothLookAt : MonoBehaviour
 	public virtual void Start()
 	{
 		// Stops physics from rotating the body while this script sets its rotation.
-		if ((bool)GetComponent<Rigidbody>())
+		if (GetComponent<Rigidbody>())
 		{
 			GetComponent<Rigidbody>().freezeRotation = true;
 		}
