@@ -13,19 +13,19 @@ public class ass : MonoBehaviour
 
 	public virtual void Update()
 	{
-		Vector3 zero = Vector3.zero;
+		Vector3 tilt = Vector3.zero;
 		// Maps device tilt onto the ground plane: x from the negated acceleration y, z from
 		// acceleration x.
-		zero.x = -Input.acceleration.y;
-		zero.z = Input.acceleration.x;
+		tilt.x = -Input.acceleration.y;
+		tilt.z = Input.acceleration.x;
 		// Caps tilt length at 1 so a diagonal tilt is no faster than a full tilt on one axis.
-		if (!(zero.sqrMagnitude <= 1))
+		if (!(tilt.sqrMagnitude <= 1))
 		{
-			zero.Normalize();
+			tilt.Normalize();
 		}
-		zero *= Time.deltaTime;
+		tilt *= Time.deltaTime;
 		// Moves in local space at speed units per second.
-		transform.Translate(zero * speed);
+		transform.Translate(tilt * speed);
 	}
 
 	public virtual void Main()

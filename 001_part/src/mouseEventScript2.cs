@@ -46,28 +46,21 @@ public class mouseEventScript2 : MonoBehaviour
 		// The step grows each hovered frame, so the object accelerates along z. After three frames
 		// it has moved 0.0006+0.0012+0.0018 = 0.0036.
 		increment -= 0.0006f;
-		float num = transform.position.z + increment;
 		Vector3 position = transform.position;
-		Vector3 vector;
-		float num2;
-		position.z = num2 = num;
-		Vector3 vector2;
-		transform.position = vector2 = position;
+		position.z += increment;
+		transform.position = position;
 		GetComponent<Renderer>().material.color = Color.blue;
 		// Only x is clamped, to a minimum of -3.4. z is never limited.
 		if (transform.position.x < -3.4f)
 		{
-			float x;
-			vector = transform.position;
-			float num3;
-			vector.x = num3 = x = -3.4f;
-			Vector3 vector3;
-			transform.position = vector3 = vector;
+			position = transform.position;
+			position.x = -3.4f;
+			transform.position = position;
 		}
 	}
 
 	public virtual void Main()
 	{
-		startingPoints = new Vector3(transform.position.x, transform.position.y, transform.position.z);
+		startingPoints = transform.position;
 	}
 }

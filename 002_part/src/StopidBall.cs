@@ -11,18 +11,16 @@ public class StopidBall : MonoBehaviour {
 	/// </summary>
 	void Start () {
 		
-		int someV = 0;
-		
 		Vector3 playerVelocity = player.transform.rigidbody.velocity;
-		playerVelocity.x = someV;
-		playerVelocity.y = someV;
-		playerVelocity.z = someV;
+		playerVelocity.x = 0;
+		playerVelocity.y = 0;
+		playerVelocity.z = 0;
 		player.transform.rigidbody.velocity = playerVelocity;
 	
 		Vector3 objectVelocity = pObject.transform.rigidbody.velocity;
-		objectVelocity.x = someV;
-		objectVelocity.y = someV;
-		objectVelocity.z = someV;
+		objectVelocity.x = 0;
+		objectVelocity.y = 0;
+		objectVelocity.z = 0;
 		pObject.transform.rigidbody.velocity = objectVelocity;
 	
 	}
