@@ -92,28 +92,22 @@ public class DalbeRaMenuSub : MonoBehaviour
     {
         GUI.skin = sknBTSplash;
 
-        int intImageHeight = default(int);
-
         // The top margin is one sixth of the screen height. For example, at 600 pixels high it is
         // 100, and the same margin is left below the grid.
-        intImageHeight = Screen.height / 6;
+        int intImageStartY = Screen.height / 6;
 
         if (blnHideButtons == false)
         {
-            int intImageHeight2 = default(int);
-            int intImageWidth = default(int);
-            int intImageStartX = default(int);
-
             // The four rows share the height left after both margins, divided by five. At 600
             // high: (600 - 200) / 5 = 80 pixels per tile. Integer division drops the remainder.
-            intImageHeight2 = (Screen.height - (intImageHeight * 2)) / 5;
+            int intImageHeight = (Screen.height - (intImageStartY * 2)) / 5;
             // Tiles are drawn 1.5 times as wide as they are tall, so 80 high gives 120 wide.
-            intImageWidth = (int)(intImageHeight2 * 1.5f);
+            int intImageWidth = (int)(intImageHeight * 1.5f);
             // The block is centred using 1.5 times the remaining height as its width: (800 - 400 *
             // 1.5) / 2 = 100 on an 800 by 600 screen. Cells start 1.33 tile widths apart, so the
             // fourth tile ends at 100 + 3.99 * 120 + 120 = 698.8, and the grid sits a little left
             // of true centre.
-            intImageStartX = (int)((Screen.width - (Screen.height - (intImageHeight * 2)) * 1.5f) / 2);
+            int intImageStartX = (int)((Screen.width - (Screen.height - (intImageStartY * 2)) * 1.5f) / 2);
 
             //Level 1
 
@@ -121,11 +115,11 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level01") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight, intImageWidth, intImageHeight2), texLevel001);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY, intImageWidth, intImageHeight), texLevel001);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight, intImageWidth, intImageHeight2), texLevel001Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY, intImageWidth, intImageHeight), texLevel001Locked);
                 }
             }
             else
@@ -134,7 +128,7 @@ public class DalbeRaMenuSub : MonoBehaviour
                 // with it playable. Levels 2 to 16 get an empty string and stay locked until
                 // something else stores "Open".
                 PlayerPrefs.SetString("Level01", "Open");
-                GUI.DrawTexture(new Rect(intImageStartX, intImageHeight, intImageWidth, intImageHeight2), texLevel001);
+                GUI.DrawTexture(new Rect(intImageStartX, intImageStartY, intImageWidth, intImageHeight), texLevel001);
             }
 
             //Level 2
@@ -146,11 +140,11 @@ public class DalbeRaMenuSub : MonoBehaviour
                     // Columns are 1.33 tile widths apart, leaving a gap of about a third of a
                     // tile. The column index is the last factor: 1 here, 0 for the first column
                     // where the term is left out.
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight, intImageWidth, intImageHeight2), texLevel002);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY, intImageWidth, intImageHeight), texLevel002);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight, intImageWidth, intImageHeight2), texLevel002Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY, intImageWidth, intImageHeight), texLevel002Locked);
                 }
             }
             else
@@ -158,7 +152,7 @@ public class DalbeRaMenuSub : MonoBehaviour
                 // An empty string keeps the level locked. The key now exists, so later frames take
                 // the HasKey branch and read it back.
                 PlayerPrefs.SetString("Level02", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight, intImageWidth, intImageHeight2), texLevel002Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY, intImageWidth, intImageHeight), texLevel002Locked);
             }
 
             //Level 3
@@ -167,17 +161,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level03") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight, intImageWidth, intImageHeight2), texLevel003);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY, intImageWidth, intImageHeight), texLevel003);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight, intImageWidth, intImageHeight2), texLevel003Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY, intImageWidth, intImageHeight), texLevel003Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level03", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight, intImageWidth, intImageHeight2), texLevel003Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY, intImageWidth, intImageHeight), texLevel003Locked);
             }
 
             //Level 4
@@ -186,17 +180,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level04") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight, intImageWidth, intImageHeight2), texLevel004);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY, intImageWidth, intImageHeight), texLevel004);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight, intImageWidth, intImageHeight2), texLevel004Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY, intImageWidth, intImageHeight), texLevel004Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level04", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight, intImageWidth, intImageHeight2), texLevel004Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY, intImageWidth, intImageHeight), texLevel004Locked);
             }
 
             //Level5
@@ -207,17 +201,17 @@ public class DalbeRaMenuSub : MonoBehaviour
                 {
                     // Rows are 1.33 tile heights apart, counted down from the top margin. The row
                     // index is the last factor; in the second row the factor 1 is left out.
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 1), intImageWidth, intImageHeight2), texLevel005);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 1), intImageWidth, intImageHeight), texLevel005);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 1), intImageWidth, intImageHeight2), texLevel005Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 1), intImageWidth, intImageHeight), texLevel005Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level05", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 1), intImageWidth, intImageHeight2), texLevel005Locked);
+                GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 1), intImageWidth, intImageHeight), texLevel005Locked);
             }
 
             //Level6
@@ -226,17 +220,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level06") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel006);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel006);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel006Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel006Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level06", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel006Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel006Locked);
             }
 
             //Level7
@@ -245,17 +239,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level07") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel007);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel007);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel007Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel007Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level07", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel007Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel007Locked);
             }
 
             //Level8
@@ -264,17 +258,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level08") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel008);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel008);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel008Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel008Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level08", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), texLevel008Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), texLevel008Locked);
             }
 
             //Level9
@@ -283,17 +277,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level09") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel009);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel009);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel009Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel009Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level09", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel009Locked);
+                GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel009Locked);
             }
 
             //Level10
@@ -302,17 +296,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level10") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel010);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel010);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel010Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel010Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level10", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel010Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel010Locked);
             }
 
             //Level11
@@ -321,17 +315,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level11") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel011);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel011);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel011Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel011Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level11", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel011Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel011Locked);
             }
 
             //Level12
@@ -340,17 +334,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level12") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel012);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel012);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel012Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel012Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level12", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), texLevel012Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), texLevel012Locked);
             }
 
             //Level13
@@ -359,17 +353,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level13") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel013);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel013);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel013Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel013Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level13", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel013Locked);
+                GUI.DrawTexture(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel013Locked);
             }
 
             //Level14
@@ -378,17 +372,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level14") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel014);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel014);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel014Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel014Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level14", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel014Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel014Locked);
             }
 
             //Level15
@@ -397,17 +391,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level15") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel015);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel015);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel015Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel015Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level15", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel015Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel015Locked);
             }
 
             //Level16
@@ -416,17 +410,17 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level16") == "Open")
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel016);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel016);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel016Locked);
+                    GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel016Locked);
                 }
             }
             else
             {
                 PlayerPrefs.SetString("Level16", string.Empty);
-                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), texLevel016Locked);
+                GUI.DrawTexture(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), texLevel016Locked);
             }
 
 
@@ -436,7 +430,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level01") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX, intImageHeight, intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX, intImageStartY, intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         // Hides the grid from the next OnGUI call onward, so only one level can be
                         // chosen.
@@ -457,7 +451,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level02") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight, intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY, intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -474,7 +468,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level03") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight, intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY, intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -491,7 +485,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level04") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight, intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY, intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -508,7 +502,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level05") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 1), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 1), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -525,7 +519,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level06") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -542,7 +536,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level07") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -559,7 +553,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level08") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -576,7 +570,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level09") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -593,7 +587,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level10") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -610,7 +604,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level11") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -627,7 +621,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level12") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 2), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 2), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -644,7 +638,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level13") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX, intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX, intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -661,7 +655,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level14") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 1), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -678,7 +672,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level15") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 2), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
@@ -695,7 +689,7 @@ public class DalbeRaMenuSub : MonoBehaviour
             {
                 if (PlayerPrefs.GetString("Level16") == "Open")
                 {
-                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageHeight + (intImageHeight2 * 1.33f * 3), intImageWidth, intImageHeight2), string.Empty) == true)
+                    if (GUI.Button(new Rect(intImageStartX + (intImageWidth * 1.33f * 3), intImageStartY + (intImageHeight * 1.33f * 3), intImageWidth, intImageHeight), string.Empty) == true)
                     {
                         blnHideButtons = true;
 
