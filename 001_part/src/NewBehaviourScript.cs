@@ -12,7 +12,7 @@ public class NewBehaviourScript : MonoBehaviour
 	{
 		// The button returns true only on the frame it is clicked, so each click opens the URL
 		// once.
-		if (GUILayout.Button("Visit Web Site", new GUILayoutOption[0]))
+		if (GUILayout.Button("Visit Web Site"))
 		{
 			Application.OpenURL("http://www.yoursite.com");
 		}

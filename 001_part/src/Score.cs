@@ -12,29 +12,27 @@ public class Score : MonoBehaviour
 
 	public virtual void Start()
 	{
-		bool flag = true;
-		int num = default(int);
-		num = 0;
+		int count = 0;
 		// The counter is stored as a string and rises by one every time this component starts.
-		if (PlayerPrefs.HasKey("dingdong") == flag)
+		if (PlayerPrefs.HasKey("dingdong"))
 		{
 			// Parses the stored string before incrementing.
-			num = UnityBuiltins.parseInt(PlayerPrefs.GetString("dingdong"));
-			num++;
-			PlayerPrefs.SetString("dingdong", num.ToString());
+			count = UnityBuiltins.parseInt(PlayerPrefs.GetString("dingdong"));
+			count++;
+			PlayerPrefs.SetString("dingdong", count.ToString());
 		}
 		else
 		{
-			num = 1;
+			count = 1;
 			PlayerPrefs.SetString("dingdong", "1");
 		}
-		print(RuntimeServices.op_Addition("Score : ", PlayerPrefs.GetString("dingdong").ToString()));
+		print(RuntimeServices.op_Addition("Score : ", PlayerPrefs.GetString("dingdong")));
 	}
 
 	public virtual void OnGUI()
 	{
 		// Used as a label only; clicks are ignored.
-		GUI.Button(new Rect(5, 50, 150, 30), PlayerPrefs.GetString("dingdong").ToString());
+		GUI.Button(new Rect(5, 50, 150, 30), PlayerPrefs.GetString("dingdong"));
 	}
 
 	public virtual void Main()
