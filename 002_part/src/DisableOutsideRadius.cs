@@ -64,7 +64,7 @@ public class DisableOutsideRadius : MonoBehaviour
 		target.SetActive(true);
 		transform.parent = target.transform;
 		// A 10% larger radius means leaving must go further than entering, e.g. 10 becomes 11.
-		sphereCollider.radius = activeRadius * 1.10000002f;
+		sphereCollider.radius = activeRadius * 1.1f;
 	}
 
 	public virtual void Main()

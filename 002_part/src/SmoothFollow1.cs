@@ -67,9 +67,8 @@ public class SmoothFollow1 : MonoBehaviour
                     Quaternion currentRotation = Quaternion.LookRotation(target.position - transform.position);
                     transform.rotation = Quaternion.Slerp(transform.rotation, currentRotation, Time.deltaTime * damping);
                                 
-                    float x = target.position.y + 90;
                     Vector3 pos = transform.position;
-                    pos.y = x;
+                    pos.y = target.position.y + 90;
                     transform.position = pos;
                     pos = transform.position;
                     pos.x = target.position.x;
@@ -103,11 +102,9 @@ public class SmoothFollow1 : MonoBehaviour
     }
     void OnGUI(){
      
-        bool blnMoved = true;
         GUI.skin = sknLevelButtons;
-        // blnMoved is always true, so this branch runs while zoomed in and draws the zoom-out
-        // button.
-        if(blnZoomedIn == blnMoved)
+        // While zoomed in, this branch draws the zoom-out button.
+        if(blnZoomedIn)
         {
             // The button is square, a tenth of the screen height on each side, and sits 5 px from
             // the left at the bottom edge. On a 600 px screen it is 60×60 at (5, 540).
