@@ -19,7 +19,7 @@ public class ass : MonoBehaviour
 		tilt.x = -Input.acceleration.y;
 		tilt.z = Input.acceleration.x;
 		// Caps tilt length at 1 so a diagonal tilt is no faster than a full tilt on one axis.
-		if (!(tilt.sqrMagnitude <= 1))
+		if (tilt.sqrMagnitude > 1)
 		{
 			tilt.Normalize();
 		}
