@@ -38,11 +38,11 @@ public class Death : MonoBehaviour {
 
 	 }
 
-    void OnTriggerEnter(Collider b)
+    void OnTriggerEnter(Collider other)
     {
         // Only an object tagged "Player" is caught, and Ball must be assigned or the handler
         // throws.
-        if(b.gameObject.tag == "Player")
+        if(other.gameObject.tag == "Player")
         {
 		    Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 		    angularVelocity.x = 0;

@@ -32,8 +32,8 @@ public class death13 : MonoBehaviour {
 		zlaunch = 38.49957f;
 	}
 
-	public virtual void OnTriggerEnter ( Collider b  ){
-		if(b.gameObject.tag=="Player"){
+	public virtual void OnTriggerEnter ( Collider other  ){
+		if(other.gameObject.tag=="Player"){
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			angularVelocity.y = 0;

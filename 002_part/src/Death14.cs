@@ -28,8 +28,8 @@ public class death14 : MonoBehaviour {
 		zlaunch = 31.76959f;
 	}
 
-	public virtual void OnTriggerEnter ( Collider b  ){
-		if(b.gameObject.tag=="Player"){
+	public virtual void OnTriggerEnter ( Collider other  ){
+		if(other.gameObject.tag=="Player"){
 			// Spin and speed are zeroed so the ball rests at the respawn point instead of carrying
 			// its old motion.
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;

@@ -28,10 +28,10 @@ public class death15 : MonoBehaviour {
 		zlaunch = 24.63909f;
 	}
 
-	public virtual void OnTriggerEnter ( Collider b  ){
+	public virtual void OnTriggerEnter ( Collider other  ){
 		// Only an object tagged Player triggers the reset, yet the reset acts on Ball, not on the
 		// collider that entered.
-		if(b.gameObject.tag=="Player"){
+		if(other.gameObject.tag=="Player"){
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			angularVelocity.y = 0;

@@ -25,8 +25,8 @@ public class death16 : MonoBehaviour {
 		zlaunch = 95.90653f;
 	}
 
-	public virtual void OnTriggerEnter ( Collider b  ){
-		if(b.gameObject.tag=="Player"){
+	public virtual void OnTriggerEnter ( Collider other  ){
+		if(other.gameObject.tag=="Player"){
 			// Ball must carry a Rigidbody; its spin and speed are cleared so it rests where it is
 			// placed.
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;

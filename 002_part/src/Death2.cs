@@ -29,8 +29,8 @@ public class death2 : MonoBehaviour {
 		zlaunch = 3.415346e-05f;
 	}
 
-	public virtual void OnTriggerEnter ( Collider b  ){
-		if(b.gameObject.tag=="Player"){
+	public virtual void OnTriggerEnter ( Collider other  ){
+		if(other.gameObject.tag=="Player"){
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			angularVelocity.y = 0;

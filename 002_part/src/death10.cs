@@ -38,10 +38,10 @@ public class death10 : MonoBehaviour {
 
 	 }
 
-    void OnTriggerEnter(Collider b)
+    void OnTriggerEnter(Collider other)
     {
         // Only an object tagged "Player" triggers the reset, and Ball must be assigned.
-        if(b.gameObject.tag == "Player")
+        if(other.gameObject.tag == "Player")
         {
 		    Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 		    angularVelocity.x = 0;

@@ -39,10 +39,10 @@ public class death11 : MonoBehaviour {
 
 	 }
 
-    void OnTriggerEnter(Collider b)
+    void OnTriggerEnter(Collider other)
     {
         // Reacts only to an object tagged "Player", and Ball must be set in the inspector.
-        if(b.gameObject.tag == "Player")
+        if(other.gameObject.tag == "Player")
         {
 		    Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 		    angularVelocity.x = 0;

@@ -37,10 +37,10 @@ public class death12 : MonoBehaviour {
 
 	 }
 
-    void OnTriggerEnter(Collider b)
+    void OnTriggerEnter(Collider other)
     {
         // Only an object tagged "Player" is handled, and Ball must be assigned.
-        if(b.gameObject.tag == "Player")
+        if(other.gameObject.tag == "Player")
         {
 		    Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 		    angularVelocity.x = 0;

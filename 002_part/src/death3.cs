@@ -43,10 +43,10 @@ public class death3 : MonoBehaviour
 		zlaunch=-19.32094f;
 	}
 	
-	public virtual void  OnTriggerEnter ( Collider b   ){
+	public virtual void  OnTriggerEnter ( Collider other   ){
 		// The tag must match "Player" exactly, since the string compare is case-sensitive. Other
 		// colliders are ignored.
-		if (b.gameObject.tag == "Player") {
+		if (other.gameObject.tag == "Player") {
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;

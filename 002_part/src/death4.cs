@@ -44,9 +44,9 @@ public class death4 : MonoBehaviour
 	}
 
 	
-	public virtual void  OnTriggerEnter ( Collider b   ){
+	public virtual void  OnTriggerEnter ( Collider other   ){
 		// The "Player" tag compare is exact. Any other collider does nothing.
-		if (b.gameObject.tag == "Player") {
+		if (other.gameObject.tag == "Player") {
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;

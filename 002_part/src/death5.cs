@@ -42,10 +42,10 @@ public class death5 : MonoBehaviour
 		zlaunch=3.878791f;
 	}
 	
-	public virtual void  OnTriggerEnter ( Collider b   ){
+	public virtual void  OnTriggerEnter ( Collider other   ){
 		// Only the exact tag "Player" triggers a respawn. Any other collider passes through with
 		// no effect.
-		if (b.gameObject.tag == "Player") {
+		if (other.gameObject.tag == "Player") {
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;

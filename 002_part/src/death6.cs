@@ -42,9 +42,9 @@ public class death6 : MonoBehaviour
 		zlaunch=-1.629501f;
 	}
 	
-	public virtual void  OnTriggerEnter ( Collider b   ){
+	public virtual void  OnTriggerEnter ( Collider other   ){
 		// The tag match is exact and case-sensitive. Any other collider is ignored.
-		if (b.gameObject.tag == "Player") {
+		if (other.gameObject.tag == "Player") {
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;

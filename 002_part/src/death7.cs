@@ -42,9 +42,9 @@ public class death7 : MonoBehaviour
 		zlaunch=-9.399337f;
 	}
 	
-	public virtual void  OnTriggerEnter ( Collider b   ){
+	public virtual void  OnTriggerEnter ( Collider other   ){
 		// Only a collider tagged exactly "Player" causes a respawn.
-		if (b.gameObject.tag == "Player") {
+		if (other.gameObject.tag == "Player") {
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0;
 			Ball.rigidbody.angularVelocity = angularVelocity;

@@ -52,11 +52,11 @@ public class death9 : MonoBehaviour
 		zlaunch = 17.4027f;
 	}
 
-	public virtual void OnTriggerEnter(Collider b)
+	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Only colliders tagged Player count, but Ball is what gets reset, not the collider that
 		// entered.
-		if (b.gameObject.tag == "Player")
+		if (other.gameObject.tag == "Player")
 		{
 			Vector3 angularVelocity = Ball.rigidbody.angularVelocity;
 			angularVelocity.x = 0f;
